@@ -8,7 +8,8 @@ public FlatCar_HingeJoint_Break_Script() {}
 		// Euler z wraps into 0-360, so 330 or more is a small opposite tilt.
 		if (!(transform.eulerAngles.z <= 30 || transform.eulerAngles.z >= 330))
 		{
-
+			Destroy(GetComponent<HingeJoint>());
+			Destroy(this);
 		}
 	}
 
